@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BYOJeopardy_win;
+using Microsoft.Win32;
 using Xunit;
 
 // The forms share FormMain's static board and one display, so the tests run one at a time.
@@ -134,23 +135,30 @@ public class FormTests
         }
     }
 
-    static FormEdit ShownEditor(out TreeView tree)
+    [Fact]
+    public void Register_writes_the_open_command_for_byj_files()
     {
-        FormMain.jeopardydata = new JData();
-        FormMain.jeopardydata.CreateJeopardy(false);
-        FormEdit editor = new FormEdit();
-        editor.FillTreeView();
-        editor.Show();
-        tree = Find<TreeView>(editor, "treeView1");
-        return editor;
+        using (FormMain main = new FormMain(""))
+        {
+            main.Show();
+            bool denied = false;
+            WithDialog(MenuItem(main, "registerToolStripMenuItem").PerformClick, box => { denied = true; box.Close(); });
+            Assert.False(denied);
+            string type = (string)Registry.ClassesRoot.OpenSubKey(".byj").GetValue("");
+            Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"",
+                Registry.ClassesRoot.OpenSubKey(type + @"\shell\Open\Command").GetValue(""));
+        }
     }
 
     [Fact]
     public void Editor_keeps_one_daily_double_value()
     {
-        TreeView tree;
-        using (FormEdit editor = ShownEditor(out tree))
+        FormMain.jeopardydata.CreateJeopardy(false);
+        using (FormEdit editor = new FormEdit())
         {
+            editor.FillTreeView();
+            editor.Show();
+            TreeView tree = Find<TreeView>(editor, "treeView1");
             TreeNode value = tree.Nodes[0].Nodes[0];
             Assert.Equal(new[] { "topic", "value", "question", "answer" },
                 new[] { tree.Nodes[0].Tag, value.Tag, value.Nodes[0].Tag, value.Nodes[1].Tag });
@@ -170,21 +178,25 @@ public class FormTests
     }
 
     [Fact]
-    public void Editor_edits_html_and_saves_the_tree_as_the_board()
+    public void Edit_Board_edits_html_saves_the_tree_and_lays_out_the_board_anew()
     {
-        TreeView tree;
-        using (FormEdit editor = ShownEditor(out tree))
+        using (FormMain main = new FormMain(""))
         {
-            TreeNode question = tree.Nodes[0].Nodes[0].Nodes[0];
-            question.Text = "<b>Paris</b> &amp; Rome";
-            tree.SelectedNode = question;
-            WithDialog(Find<Button>(editor, "btnEditLabel").PerformClick, dialog => Find<Button>(dialog, "btnOK").PerformClick());
-            Assert.Equal("<b>Paris</b> &amp; Rome", question.Text);
-
-            tree.Nodes[1].Text = "Rivers";
+            main.Show();
             FormMain.FileName = Path.GetTempFileName();
-            Find<Button>(editor, "btnSave").PerformClick();
-            Assert.Equal("Rivers", ((JTopic)FormMain.jeopardydata.topics[1]).TopicName);
+            WithDialog(MenuItem(main, "editToolStripMenuItem").PerformClick, editor =>
+            {
+                TreeView tree = Find<TreeView>(editor, "treeView1");
+                TreeNode question = tree.Nodes[0].Nodes[0].Nodes[0];
+                question.Text = "<b>Paris</b> &amp; Rome";
+                tree.SelectedNode = question;
+                WithDialog(Find<Button>(editor, "btnEditLabel").PerformClick, dialog => Find<Button>(dialog, "btnOK").PerformClick());
+                Assert.Equal("<b>Paris</b> &amp; Rome", question.Text);
+                tree.Nodes[1].Text = "Rivers";
+                Find<Button>(editor, "btnSave").PerformClick();
+                editor.Close();
+            });
+            Assert.Equal("Rivers", Find<TableLayoutPanel>(main, "tableBoard").Controls.OfType<Label>().ElementAt(1).Text);
             JData saved = new JData();
             Assert.True(saved.OpenFile(FormMain.FileName));
             Assert.Equal("Rivers", ((JTopic)saved.topics[1]).TopicName);
