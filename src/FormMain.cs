@@ -26,7 +26,9 @@ namespace BYOJeopardy_win
         private void FillBoard()
         {
             tableBoard.SuspendLayout();
-            tableBoard.Controls.Clear();
+            // Disposing a control also takes it off the board.
+            while (tableBoard.Controls.Count > 0)
+                tableBoard.Controls[0].Dispose();
             tableBoard.ColumnStyles.Clear();
             tableBoard.RowStyles.Clear();
             int rows = 1;
