@@ -97,6 +97,7 @@ namespace BYOJeopardy_win
         private void btnEditLabel_Click(object sender, EventArgs e)
         {
             treeView1.Focus();
+            if (treeView1.SelectedNode == null) return;
             // Question and answer text is HTML, so it opens in the rich editor. Tag values are
             // compared as strings, so a node with a null Tag falls through to the label branch.
             if ((string)treeView1.SelectedNode.Tag=="question" || (string)treeView1.SelectedNode.Tag == "answer")
@@ -107,6 +108,7 @@ namespace BYOJeopardy_win
                 {
                     treeView1.SelectedNode.Text = editor.htmlRichTextBox1.GetHTML(true, false);
                 }   
+                editor.Dispose();
            }
             else if (treeView1.SelectedNode.Text.ToLower() != "daily double")
             {
@@ -127,6 +129,7 @@ namespace BYOJeopardy_win
         private void btnAddValue_Click(object sender, EventArgs e)
         {
             treeView1.Focus();
+            if (treeView1.SelectedNode == null) return;
             TreeNode atopic;
             
             if ((string)treeView1.SelectedNode.Tag == "topic")
@@ -158,6 +161,7 @@ namespace BYOJeopardy_win
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+            if (treeView1.SelectedNode == null) return;
             // Any in-progress label edit is committed before removal.
             treeView1.SelectedNode.EndEdit(false);
             if ((string)treeView1.SelectedNode.Tag == "topic" || (string)treeView1.SelectedNode.Tag == "value")

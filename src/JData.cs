@@ -24,10 +24,11 @@ namespace BYOJeopardy_win
         /// </summary>
         public bool OpenFile_as_not_XML(string FileName)
         {
+            StreamReader sr = null;
             try
             {
                 this.topics.Clear();
-                StreamReader sr = new StreamReader(FileName);
+                sr = new StreamReader(FileName);
                 string strLine = sr.ReadLine();
                 while (strLine != null)
                 {
@@ -60,6 +61,7 @@ namespace BYOJeopardy_win
             catch (Exception e)
             {
                 Console.WriteLine("Error: opening file..." + e.Message);
+                if (sr != null) sr.Close();
                 return false;
             }
             return true;
@@ -142,12 +144,13 @@ namespace BYOJeopardy_win
             {
                 Console.WriteLine("Error: opening file...Xml Exception: " + xe.Message);
                 // Non-XML input falls back to the plain-text reader. The match is on message text,
-                // which can differ under a localized .NET. This catch always falls through to
-                // return true, whatever the fallback returns.
+                // which can differ under a localized .NET. The fallback's result is returned, and
+                // any other XML error returns false.
                 if (xe.Message.IndexOf("Data at the root level is invalid") > -1)
                 {
-                    this.OpenFile_as_not_XML(FileName);
+                    return this.OpenFile_as_not_XML(FileName);
                 }
+                return false;
             }
             catch (Exception e)
             {

@@ -21,12 +21,12 @@ namespace BYOJeopardy_win
             ext3.SetValue("", Application.ExecutablePath + ",0");
             RegistryKey ext4 = ext2.CreateSubKey("shell");
             RegistryKey ext5 = ext4.CreateSubKey("Open");
-            ext5.SetValue("", "&amp;Open");
+            ext5.SetValue("", "&Open");
             // The shell replaces %1 with the opened file's path, and the quotes keep paths with
             // spaces in one argument.
             ext5.CreateSubKey("Command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
             ext5 = ext4.CreateSubKey("PostNow");
-            ext5.SetValue("", "&amp;Post Article Now");
+            ext5.SetValue("", "&Post Article Now");
             ext5.CreateSubKey("Command").SetValue("", "\"" + Application.ExecutablePath + "\" /postnow \"%1\"");
         }
     }

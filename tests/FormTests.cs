@@ -145,6 +145,7 @@ public class FormTests
             WithDialog(MenuItem(main, "registerToolStripMenuItem").PerformClick, box => { denied = true; box.Close(); });
             Assert.False(denied);
             string type = (string)Registry.ClassesRoot.OpenSubKey(".byj").GetValue("");
+            Assert.Equal("&Open", Registry.ClassesRoot.OpenSubKey(type + @"\shell\Open").GetValue(""));
             Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"",
                 Registry.ClassesRoot.OpenSubKey(type + @"\shell\Open\Command").GetValue(""));
         }
@@ -174,6 +175,10 @@ public class FormTests
             Find<Button>(editor, "btnDelete").PerformClick();
             Assert.Equal(5, tree.Nodes.Count);
             Assert.True(Find<Button>(editor, "btnAddDaily").Enabled);
+
+            tree.SelectedNode = null;
+            foreach (string name in new[] { "btnAddValue", "btnDelete", "btnEditLabel" })
+                Find<Button>(editor, name).PerformClick();
         }
     }
 

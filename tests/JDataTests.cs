@@ -94,7 +94,10 @@ public class JDataTests
     public void Malformed_boards_fail_as_the_readers_describe()
     {
         JData data = new JData();
-        Assert.False(data.OpenFile_as_not_XML(TempFile("Rivers\n100;Longest?\n")));
+        string shortLine = TempFile("Rivers\n100;Longest?\n");
+        Assert.False(data.OpenFile_as_not_XML(shortLine));
+        Assert.False(data.OpenFile(shortLine));
+        Assert.False(data.OpenFile(TempFile("<BYOJeopardy version=\"1.0\">")));
         Assert.False(data.OpenFile(TempFile("<BYOJeopardy version=\"1.0\"><topic><topic_name>Rivers</topic_name></topic></BYOJeopardy>")));
         Assert.True(data.OpenFile(TempFile("<?xml version='1.0'?><BYOJeopardy version=\"2.0\"><topic><topic_name>Rivers</topic_name></topic></BYOJeopardy>")));
         Assert.Empty(data.topics);
