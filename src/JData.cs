@@ -38,13 +38,13 @@ namespace BYOJeopardy_win
                     while (strLine != null)
                     {
                         // Fields past the third are ignored. A line with exactly one semicolon
-                        // throws on lines[2], and the method returns false.
-                        string[] lines = strLine.Split(Convert.ToChar(";"));
-                        if (lines.Length > 1)
+                        // throws on fields[2], and the method returns false.
+                        string[] fields = strLine.Split(';');
+                        if (fields.Length > 1)
                         {
-                            topic.Values.Add(lines[0].ToString());
-                            topic.Questions.Add(lines[1].ToString());
-                            topic.Answers.Add(lines[2].ToString());
+                            topic.Values.Add(fields[0]);
+                            topic.Questions.Add(fields[1]);
+                            topic.Answers.Add(fields[2]);
                         }
                         else
                         {
@@ -82,8 +82,8 @@ namespace BYOJeopardy_win
                 // With no resolver, external DTDs and entities are not fetched during Load.
                 xmldoc.XmlResolver = null;
                 xmldoc.Load(FileName);
-                XmlNode xmlObj = xmldoc.FirstChild;
-                XmlNode xmlMain = xmlObj.NextSibling;
+                XmlNode xmlDeclaration = xmldoc.FirstChild;
+                XmlNode xmlMain = xmlDeclaration.NextSibling;
                 string sVersion = xmlMain.Attributes.GetNamedItem("version").InnerText;
                 Console.WriteLine(sVersion);
                 if (sVersion == "1.0")
@@ -92,42 +92,42 @@ namespace BYOJeopardy_win
                     for (int xmlMainIndex = 0; xmlMainIndex < xmlData.Count; xmlMainIndex++)
                     {
                         XmlNode xmlTopic = xmlData[xmlMainIndex];
-                        XmlNodeList xmlXValues = xmlTopic.ChildNodes;
+                        XmlNodeList xmlValues = xmlTopic.ChildNodes;
                         JTopic topic = new JTopic();
-                        for (int xmlTopicIndex = 0; xmlTopicIndex < xmlXValues.Count; xmlTopicIndex++)
+                        for (int xmlTopicIndex = 0; xmlTopicIndex < xmlValues.Count; xmlTopicIndex++)
                         {
-                            XmlNode xmlXValue = xmlXValues[xmlTopicIndex];
+                            XmlNode xmlValue = xmlValues[xmlTopicIndex];
                             // Any other child counts as a value entry. A missing amount, question
                             // or answer is added as "", so the three lists stay the same length.
-                            if (xmlXValue.Name == "topic_name")
+                            if (xmlValue.Name == "topic_name")
                             {
-                                Console.WriteLine("topic_name: " + xmlXValue.InnerText);
-                                topic.TopicName = xmlXValue.InnerText;
+                                Console.WriteLine("topic_name: " + xmlValue.InnerText);
+                                topic.TopicName = xmlValue.InnerText;
                             }
                             else
                             {
-                                XmlNodeList subtopics = xmlXValue.ChildNodes;
+                                XmlNodeList xmlFields = xmlValue.ChildNodes;
                                 string amount = "";
                                 string question = "";
                                 string answer = "";
-                                for (int xmlXValueIndex = 0; xmlXValueIndex < subtopics.Count; xmlXValueIndex++)
+                                for (int xmlValueIndex = 0; xmlValueIndex < xmlFields.Count; xmlValueIndex++)
                                 {
-                                    XmlNode xmlOutValue = subtopics[xmlXValueIndex];
-                                    switch (xmlOutValue.Name)
+                                    XmlNode xmlField = xmlFields[xmlValueIndex];
+                                    switch (xmlField.Name)
                                     {
                                         case "amount":
-                                            Console.WriteLine("amount: " + xmlOutValue.InnerText);
-                                            amount = xmlOutValue.InnerText;
+                                            Console.WriteLine("amount: " + xmlField.InnerText);
+                                            amount = xmlField.InnerText;
                                             break;
 
                                         case "question":
-                                            Console.WriteLine("question: " + xmlOutValue.InnerText);
-                                            question = xmlOutValue.InnerText;
+                                            Console.WriteLine("question: " + xmlField.InnerText);
+                                            question = xmlField.InnerText;
                                             break;
 
                                         case "answer":
-                                            Console.WriteLine("answer: " + xmlOutValue.InnerText);
-                                            answer = xmlOutValue.InnerText;
+                                            Console.WriteLine("answer: " + xmlField.InnerText);
+                                            answer = xmlField.InnerText;
                                             break;
                                     }
                                 }
@@ -243,7 +243,7 @@ namespace BYOJeopardy_win
                         XmlNode valueNode = xmldoc.CreateNode(XmlNodeType.Element, "value", "");
 
                         XmlNode valueAmountNode = xmldoc.CreateNode(XmlNodeType.Element, "amount", "");
-                        XmlText valueAmountText = xmldoc.CreateTextNode(value.ToString());
+                        XmlText valueAmountText = xmldoc.CreateTextNode(value);
                         valueAmountNode.AppendChild(valueAmountText);
                         valueNode.AppendChild(valueAmountNode);
 
@@ -279,7 +279,7 @@ namespace BYOJeopardy_win
         public void CreateJeopardy(bool Double)
         {
             int iVal = 100;
-            if (Double == true)
+            if (Double)
             {
                 iVal = 200;
             }
