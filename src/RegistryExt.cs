@@ -13,21 +13,21 @@ namespace BYOJeopardy_win
 	public static void CreateRegEntries()
         {
             RegistryKey root = Registry.ClassesRoot;
-            RegistryKey ext = root.CreateSubKey(".byj");
-            ext.SetValue("", "NovaBlog.Post");
-            RegistryKey ext2 = root.CreateSubKey("NovaBlog.Post");
-            ext2.SetValue("", "NovaBlog Article Post");
-            RegistryKey ext3 = ext2.CreateSubKey("DefaultIcon");
-            ext3.SetValue("", Application.ExecutablePath + ",0");
-            RegistryKey ext4 = ext2.CreateSubKey("shell");
-            RegistryKey ext5 = ext4.CreateSubKey("Open");
-            ext5.SetValue("", "&Open");
+            RegistryKey extKey = root.CreateSubKey(".byj");
+            extKey.SetValue("", "NovaBlog.Post");
+            RegistryKey progIdKey = root.CreateSubKey("NovaBlog.Post");
+            progIdKey.SetValue("", "NovaBlog Article Post");
+            RegistryKey iconKey = progIdKey.CreateSubKey("DefaultIcon");
+            iconKey.SetValue("", Application.ExecutablePath + ",0");
+            RegistryKey shellKey = progIdKey.CreateSubKey("shell");
+            RegistryKey verbKey = shellKey.CreateSubKey("Open");
+            verbKey.SetValue("", "&Open");
             // The shell replaces %1 with the opened file's path, and the quotes keep paths with
             // spaces in one argument.
-            ext5.CreateSubKey("Command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
-            ext5 = ext4.CreateSubKey("PostNow");
-            ext5.SetValue("", "&Post Article Now");
-            ext5.CreateSubKey("Command").SetValue("", "\"" + Application.ExecutablePath + "\" /postnow \"%1\"");
+            verbKey.CreateSubKey("Command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
+            verbKey = shellKey.CreateSubKey("PostNow");
+            verbKey.SetValue("", "&Post Article Now");
+            verbKey.CreateSubKey("Command").SetValue("", "\"" + Application.ExecutablePath + "\" /postnow \"%1\"");
         }
     }
 }
