@@ -185,8 +185,6 @@ namespace BYOJeopardy_win
                 newtopic.Tag = "topic";
                 treeView1.Nodes.Add(newtopic);
 
-                TreeNode atopic = newtopic;
-
                 TreeNode valuenode = new TreeNode("New Topic");
                 valuenode.Tag = "value";
                 TreeNode questionnode = new TreeNode("New Question");
@@ -196,8 +194,8 @@ namespace BYOJeopardy_win
 
                 valuenode.Nodes.Add(questionnode);
                 valuenode.Nodes.Add(answernode);
-                atopic.Nodes.Add(valuenode);
-                atopic.Expand();
+                newtopic.Nodes.Add(valuenode);
+                newtopic.Expand();
                 valuenode.Expand();
                 treeView1.SelectedNode = valuenode;
                 valuenode.BeginEdit();  

@@ -54,11 +54,11 @@ namespace BYOJeopardy_win
         /// Clears first so each call replaces the text, and sets centering before the HTML is
         /// added.
         /// </summary>
-        public void SetText(string srtText)
+        public void SetText(string strText)
         {
             this.lbQuestion.Clear();
             this.lbQuestion.SelectionAlignment = HorizontalAlignment.Center;
-            this.lbQuestion.AddHTML(srtText);
+            this.lbQuestion.AddHTML(strText);
         }
     }
 }
